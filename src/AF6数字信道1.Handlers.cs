@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Dcps;
 
@@ -28,12 +26,9 @@ public partial class AF6数字信道1 : Form
 				{
 					ADD数字信道1(num);
 				}
-				catch (Exception ex)
+				catch (Exception)
 				{
-					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
 					Adim.Runcode = false;
-					ProjectData.ClearProjectError();
 				}
 				if (!Adim.Runcode)
 				{
