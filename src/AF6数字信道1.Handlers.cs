@@ -11,20 +11,20 @@ public partial class AF6数字信道1 : Form
 		{
 			if (!Adim.Working)
 			{
-				int num = Convert.ToInt32(UPADDn.Value);
+				int count = Convert.ToInt32(UPADDn.Value);
 				// Free slots = 256 minus analog and digital counts; with 200 analog and 40
 				// digital, a request for 30 is cut to 16.
-				int num2 = 256 - (Adim.CHAn + Adim.CHDn);
-				if (num > num2)
+				int freeSlots = 256 - (Adim.CHAn + Adim.CHDn);
+				if (count > freeSlots)
 				{
-					num = num2;
+					count = freeSlots;
 				}
 				// Set before adding and cleared after, so a second click during the add is
 				// ignored.
 				Adim.Working = true;
 				try
 				{
-					ADD数字信道1(num);
+					ADD数字信道1(count);
 				}
 				catch (Exception)
 				{
@@ -50,10 +50,10 @@ public partial class AF6数字信道1 : Form
 		{
 			checked
 			{
-				int num = Zdgv1控件Hide();
-				int num2 = CB超时禁发时间DP4.SelectedIndex;
+				int row = Zdgv1控件Hide();
+				int index = CB超时禁发时间DP4.SelectedIndex;
 				// Stored byte is list index plus 3, so index 0 writes 3.
-				Adim.CH[num, 44] = (byte)(num2 + 3);
+				Adim.CH[row, 44] = (byte)(index + 3);
 			}
 		}
 	}
