@@ -39,7 +39,7 @@ public partial class AF6数字信道1 : Form
 		}
 	}
 
-	private void Button1_Click(object sender, EventArgs e)
+	private void BNrefresh_Click(object sender, EventArgs e)
 	{
 		DCHD数字信道.DCHListbox1刷新();
 	}

@@ -6,7 +6,7 @@ public partial class AF6数字信道1
 {
 	private NumericUpDown UPADDn = new NumericUpDown();
 	private Button BNaddn = new Button { Text = "ADD", Left = 130 };
-	private Button Button1 = new Button { Text = "Refresh", Left = 210 };
+	private Button BNrefresh = new Button { Text = "Refresh", Left = 210 };
 	private ComboBox CB超时禁发时间DP4 = new ComboBox { Left = 290, Items = { "15s", "20s", "25s" } };
 	private DataGridView dgv1 = new DataGridView { Top = 30, ColumnCount = 1 };
 
@@ -14,9 +14,9 @@ public partial class AF6数字信道1
 	{
 		Width = 450;
 		BNaddn.Click += BNaddn_Click;
-		Button1.Click += Button1_Click;
+		BNrefresh.Click += BNrefresh_Click;
 		CB超时禁发时间DP4.SelectedIndexChanged += CB超时禁发时间DP4_SelectedIndexChanged;
-		Controls.AddRange(new Control[] { UPADDn, BNaddn, Button1, CB超时禁发时间DP4, dgv1, DCHD数字信道.DCHListbox1 });
+		Controls.AddRange(new Control[] { UPADDn, BNaddn, BNrefresh, CB超时禁发时间DP4, dgv1, DCHD数字信道.DCHListbox1 });
 	}
 
 	private void ADD数字信道1(int n)
